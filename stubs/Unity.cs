@@ -15,9 +15,9 @@ for (string keys; (keys = Console.ReadLine ()) != null;) {
 }
 namespace UnityEngine {
 	public enum KeyCode { W = 'W', S = 'S', D = 'D', A = 'A' }
-	public record struct Vector3 (float x, float y, float z) {
-		public static Vector3 forward => new (0, 0, 1);
-		public static Vector3 operator * (Vector3 v, float f) => new (v.x * f, v.y * f, v.z * f);
+	public record struct Vector3 (float z) {
+		public static Vector3 forward => new (1);
+		public static Vector3 operator * (Vector3 v, float f) => new (v.z * f);
 	}
 	public class MonoBehaviour {
 		public static object[] all;

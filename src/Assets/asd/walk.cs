@@ -40,7 +40,7 @@ public class walk : MonoBehaviour {
 			}
 			
 				else if (speedF > 0f) {
-					speedF -= 0.4f;
+					speedF = speedF > speed ? speed : speedF - 0.4f;
 					anim.SetFloat ("speed",speedF);
 				}
 				
