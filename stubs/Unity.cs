@@ -1,5 +1,5 @@
 // Stands in for Unity: what walk.cs calls, and the host that runs it.
-#:include ../src/Assets/asd/walk.cs
+#:include ../src/Assets/walk.cs
 using System.Reflection;
 using UnityEngine;
 var w = new walk ();
